@@ -40,7 +40,7 @@ namespace CheckViewer
             employeeFirstNameTextBox.Enabled = false;
             employeeLastNameTextBox.Enabled = false;
             //launches the window that asingns the username and password
-            loginAndConnect.ShowDialog();
+            if (loginAndConnect.ShowDialog() != DialogResult.OK) this.Close();
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace CheckViewer
 
                     //saving result of dt
                     StringBuilder str1 = new StringBuilder();
-                    str1.Append(dt);
+                    foreach (DataRow row in dt.Rows) str1.AppendLine(string.Join("\t", row.ItemArray));
                     // The relative path puts this file in the current working directory, and it is
                     // overwritten on every row click.
                     File.WriteAllText(".\\Check.txt", str1.ToString());
