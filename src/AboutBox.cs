@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace CheckViewer
@@ -10,7 +11,8 @@ namespace CheckViewer
         public AboutBox()
         {
             InitializeComponent();
-            this.productLabel.Text = Application.ProductName + "\nVersion " + Application.ProductVersion;
+            AssemblyName program = typeof(AboutBox).Assembly.GetName();
+            this.productLabel.Text = program.Name + "\nVersion " + program.Version;
         }
     }
 }

@@ -125,7 +125,7 @@ namespace CheckViewer
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "DatabaseConfig";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Database Login";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -35,9 +35,11 @@ namespace CheckViewer
             if (!valid)
             {
                 MessageBox.Show("The license is not valid.");
-                LicenseEntry licenseEntryWindow = new LicenseEntry();
                 //the license entry window closes with OK only when the new license is valid
-                valid = licenseEntryWindow.ShowDialog() == DialogResult.OK;
+                using (LicenseEntry licenseEntryWindow = new LicenseEntry())
+                {
+                    valid = licenseEntryWindow.ShowDialog() == DialogResult.OK;
+                }
             }
             //setting the result closes the window, and MainForm goes on only with OK
             this.DialogResult = valid ? DialogResult.OK : DialogResult.Cancel;

@@ -10,35 +10,24 @@ namespace CheckViewer.Tests
         [Fact]
         public void AClickedCheckShowsItsLinesAndWritesThemToCheckTxt()
         {
+            object afterHeaderClick = "unset";
             string[][] lines = null;
             Ui.Behind(main =>
             {
                 Ui.Field<CheckBox>(main, "checkNumCheckBox").Checked = true;
                 Ui.Field<TextBox>(main, "checkNumberTextBox").Text = "1001";
                 Ui.Call(main, "searchButton_Click", null, null);
+                Ui.Call(main, "checkNumbersView_CellClick", null, new DataGridViewCellEventArgs(0, -1));
+                afterHeaderClick = Ui.Field<DataGridView>(main, "checkDetailView").DataSource;
                 Ui.Call(main, "checkNumbersView_CellClick", null, new DataGridViewCellEventArgs(0, 0));
                 lines = Ui.Rows(main, "checkDetailView").ToArray();
             });
+            Assert.Null(afterHeaderClick);
             Assert.Equal(new[] { "Lemonade", "Soup of the Day", "Fish and Chips", "Staff Discount", "Service Charge", "Cash", "Table 12" },
                 lines.Select(line => line[1]));
             Assert.Equal(new[] { "M", "Soup of the Day", "6.00", "Wrong Item" }, lines[1]);
             Assert.Equal(new[] { "D", "Staff Discount", "-1.50", "" }, lines[3]);
             Assert.Equal(lines.Select(line => string.Join("\t", line)), File.ReadAllLines("Check.txt"));
-        }
-
-        [Fact]
-        public void AClickOnTheHeaderLoadsNothing()
-        {
-            object source = "unset";
-            Ui.Behind(main =>
-            {
-                Ui.Field<CheckBox>(main, "checkNumCheckBox").Checked = true;
-                Ui.Field<TextBox>(main, "checkNumberTextBox").Text = "1001";
-                Ui.Call(main, "searchButton_Click", null, null);
-                Ui.Call(main, "checkNumbersView_CellClick", null, new DataGridViewCellEventArgs(0, -1));
-                source = Ui.Field<DataGridView>(main, "checkDetailView").DataSource;
-            });
-            Assert.Null(source);
         }
     }
 }

@@ -57,7 +57,7 @@ namespace CheckViewer.Tests
                     about = Ui.Field<Label>(f, "productLabel").Text;
                     Ui.Field<Button>(f, "okButton").PerformClick();
                 }));
-            Assert.StartsWith("CheckViewer\nVersion 1.0.0", about);
+            Assert.Equal("CheckViewer\nVersion 1.0.0.0", about);
         }
 
         [Fact]

@@ -121,13 +121,16 @@ namespace CheckViewer.Tests
         }
 
         // Runs a MainForm as the program does, behind the licence: the test itself accepts the login
-        // window. act works on the main window; then the remaining steps run, and the window is closed.
+        // window. act works on the main window; then the remaining steps run, and the windows are closed.
         public static void Behind(Action<MainForm> act, params Func<Action>[] steps)
         {
             Registry("Username", "checkviewer", "Password", "checkviewer");
             MainForm main = new MainForm();
             List<Func<Action>> all = new List<Func<Action>> { On<DatabaseConfig>(f => f.DialogResult = DialogResult.OK), On<MainForm>(act) };
             all.AddRange(steps);
+            // A window that no step expected (a message box on a failed query) is closed first, so that a run
+            // that went wrong ends too; the main window is closed on a later tick, outside that window's loop.
+            all.Add(() => () => Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm)).ToList().ForEach(f => f.Close()));
             all.Add(On<MainForm>(f => f.Close()));
             Run(() => Application.Run(main), all.ToArray());
         }

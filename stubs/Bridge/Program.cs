@@ -27,8 +27,9 @@ namespace Bridge
             {
                 TcpClient client = listener.AcceptTcpClient();
                 TcpClient server = new TcpClient("127.0.0.1", serverPort);
-                new Thread(() => Relay(server.GetStream(), client.GetStream(), false, client, server)).Start();
-                new Thread(() => Relay(client.GetStream(), server.GetStream(), true, client, server)).Start();
+                Stream clientStream = client.GetStream(), serverStream = server.GetStream();
+                new Thread(() => Relay(serverStream, clientStream, false, client, server)).Start();
+                new Thread(() => Relay(clientStream, serverStream, true, client, server)).Start();
             }
         }
 
