@@ -14,9 +14,7 @@ namespace CheckViewer.Tests
             string[][] lines = null;
             Ui.Behind(main =>
             {
-                Ui.Field<CheckBox>(main, "checkNumCheckBox").Checked = true;
-                Ui.Field<TextBox>(main, "checkNumberTextBox").Text = "1001";
-                Ui.Call(main, "searchButton_Click", null, null);
+                SearchTests.Search(main, checkNumber: "1001");
                 Ui.Call(main, "checkNumbersView_CellClick", null, new DataGridViewCellEventArgs(0, -1));
                 afterHeaderClick = Ui.Field<DataGridView>(main, "checkDetailView").DataSource;
                 Ui.Call(main, "checkNumbersView_CellClick", null, new DataGridViewCellEventArgs(0, 0));

@@ -10,7 +10,7 @@ namespace CheckViewer.Tests
     {
         // Sets the boxes of the search group as a user would (checking a box runs its handler), clicks
         // Search and gives back the check sequences (column 0) that the checks grid shows.
-        static string[] Search(MainForm main, string checkNumber = null, string employeeNumber = null,
+        internal static string[] Search(MainForm main, string checkNumber = null, string employeeNumber = null,
             string firstName = null, string lastName = null, DateTime? businessDate = null)
         {
             foreach (string box in new[] { "checkNumCheckBox", "employeeNumCheckBox", "employeeFirstNameCheckBox", "employeeLastnameCheckBox", "businessDateCheckBox" })
