@@ -37,6 +37,12 @@ namespace CheckViewer
                 MessageBox.Show(exception.Message);
                 return null;
             }
+            finally
+            {
+                adapter.Dispose();
+                command.Dispose();
+                connection.Dispose();
+            }
         }
 
         #region encode decode functions

@@ -86,9 +86,9 @@ namespace CheckViewer
         private void searchButton_Click(object sender, EventArgs e)
         {
             //loads the database information
-            RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\CydaRo\CheckViewer\");
-            // A default of "" means a missing value reads as an empty string. CreateSubKey creates
-            // the key if it is absent.
+            RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\CydaRo\CheckViewer\");
+            // A default of "" means a missing value reads as an empty string. The key is opened
+            // read-only, as the login window has already saved it.
             string username = key.GetValue("Username", "") as string;
             string password = key.GetValue("Password", "") as string;
             string ip = key.GetValue("Ip", "") as string;
@@ -106,7 +106,7 @@ namespace CheckViewer
                 System.Reflection.Assembly.GetExecutingAssembly());
             #region queries
             //launches the query that is based on the users selection
-            if (checkNumCheckBox.Checked == true && businessDateCheckBox.Checked == true && checkNumberTextBox.Text != "")
+            if (checkNumCheckBox.Checked == true && businessDateCheckBox.Checked == true && DigitsOnly(checkNumberTextBox.Text) != "")
             {      
                 //builds the query and populates the grid
                 finalQuery = rm.GetString("CheckNumberBusinessDate");
@@ -116,18 +116,18 @@ namespace CheckViewer
                 finalQuery = finalQuery.Replace("$$checknum$$", DigitsOnly(checkNumberTextBox.Text));
                 finalQuery = finalQuery.Replace("$$businessdate$$", businessDatePicker.Text);
             }
-            else if (checkNumCheckBox.Checked == true && checkNumberTextBox.Text != "")
+            else if (checkNumCheckBox.Checked == true && DigitsOnly(checkNumberTextBox.Text) != "")
             {  
                 finalQuery = rm.GetString("CheckNumber");
                 finalQuery = finalQuery.Replace("$$checknum$$", DigitsOnly(checkNumberTextBox.Text));
             }
-            else if (employeeNumCheckBox.Checked == true && businessDateCheckBox.Checked == true && employeeNumTextBox.Text != "")
+            else if (employeeNumCheckBox.Checked == true && businessDateCheckBox.Checked == true && DigitsOnly(employeeNumTextBox.Text) != "")
             {          
                 finalQuery = rm.GetString("EmployeeNumberBusinessDate");
                 finalQuery = finalQuery.Replace("$$empnum$$", DigitsOnly(employeeNumTextBox.Text));
                 finalQuery = finalQuery.Replace("$$businessdate$$", businessDatePicker.Text);
             }
-            else if (employeeNumCheckBox.Checked == true && employeeNumTextBox.Text != "")
+            else if (employeeNumCheckBox.Checked == true && DigitsOnly(employeeNumTextBox.Text) != "")
             {
                 finalQuery = rm.GetString("EmployeeNumber");
                 finalQuery = finalQuery.Replace("$$empnum$$", DigitsOnly(employeeNumTextBox.Text));
@@ -185,6 +185,8 @@ namespace CheckViewer
                 //loads up the query that is built above and populates the checkNumbersView
                 DataTable dt = ApplicationTools.ExecuteSQLQuery(username, password, finalQuery);
                 this.checkNumbersView.DataSource = dt;
+                // A failed query has shown its message and leaves the grid empty.
+                if (dt == null) return;
                 // Clearing after binding stops the first row from showing as selected before the
                 // user picks one.
                 this.checkNumbersView.ClearSelection();  //make sure no cell is selected.
@@ -209,7 +211,7 @@ namespace CheckViewer
         private void checkNumbersView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             string chkSeq = string.Empty;
-            RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\CydaRo\CheckViewer\");
+            RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\CydaRo\CheckViewer\");
             string username = key.GetValue("Username", "") as string;
             string password = key.GetValue("Password", "") as string;
             key.Close();
@@ -232,6 +234,8 @@ namespace CheckViewer
                 {
                     DataTable dt = ApplicationTools.ExecuteSQLQuery(username, password, query);
                     this.checkDetailView.DataSource = dt;
+                    // A failed query has shown its message and leaves the grid empty.
+                    if (dt == null) return;
                     this.checkDetailView.ClearSelection();
                     this.checkDetailView.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
                     // Column 0 is the Type alias from the select above, and these letters are its

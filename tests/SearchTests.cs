@@ -89,6 +89,25 @@ namespace CheckViewer.Tests
         }
 
         [Fact]
+        public void AFailedQueryShowsItsMessageAndLeavesTheGridEmpty()
+        {
+            var messages = new List<string>();
+            object lines = "unset", checks = "unset";
+            Ui.Behind(main =>
+            {
+                Search(main, checkNumber: "1001");
+                Ui.Registry("Password", "wrong");
+                Ui.Call(main, "checkNumbersView_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                lines = Ui.Field<DataGridView>(main, "checkDetailView").DataSource;
+                Search(main, checkNumber: "1001");
+                checks = Ui.Field<DataGridView>(main, "checkNumbersView").DataSource;
+            }, Ui.Message(messages.Add), Ui.Message(messages.Add));
+            Assert.Equal(2, messages.Count(text => text.Contains("Access denied")));
+            Assert.Null(lines);
+            Assert.Null(checks);
+        }
+
+        [Fact]
         public void NoFilterRunsNoQuery()
         {
             string message = null;
