@@ -37,7 +37,7 @@ namespace CheckViewer
             this.checkLabel = new System.Windows.Forms.Label();
             this.searchGroupBox = new System.Windows.Forms.GroupBox();
             this.tableNumberCheckBox = new System.Windows.Forms.CheckBox();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.tableNumberTextBox = new System.Windows.Forms.TextBox();
             this.tableNumberLabel = new System.Windows.Forms.Label();
             this.employeeFirstNameCheckBox = new System.Windows.Forms.CheckBox();
             this.employeeFirstNameTextBox = new System.Windows.Forms.TextBox();
@@ -146,7 +146,7 @@ namespace CheckViewer
             // searchGroupBox
             // 
             this.searchGroupBox.Controls.Add(this.tableNumberCheckBox);
-            this.searchGroupBox.Controls.Add(this.textBox1);
+            this.searchGroupBox.Controls.Add(this.tableNumberTextBox);
             this.searchGroupBox.Controls.Add(this.tableNumberLabel);
             this.searchGroupBox.Controls.Add(this.employeeFirstNameCheckBox);
             this.searchGroupBox.Controls.Add(this.employeeFirstNameTextBox);
@@ -180,13 +180,13 @@ namespace CheckViewer
             this.tableNumberCheckBox.TabIndex = 23;
             this.tableNumberCheckBox.UseVisualStyleBackColor = true;
             // 
-            // textBox1
+            // tableNumberTextBox
             // 
-            this.textBox1.Location = new System.Drawing.Point(106, 38);
-            this.textBox1.MaxLength = 4;
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(61, 20);
-            this.textBox1.TabIndex = 21;
+            this.tableNumberTextBox.Location = new System.Drawing.Point(106, 38);
+            this.tableNumberTextBox.MaxLength = 4;
+            this.tableNumberTextBox.Name = "tableNumberTextBox";
+            this.tableNumberTextBox.Size = new System.Drawing.Size(61, 20);
+            this.tableNumberTextBox.TabIndex = 21;
             // 
             // tableNumberLabel
             // 
@@ -441,7 +441,7 @@ namespace CheckViewer
         private System.Windows.Forms.Label checkDetailLabel;
         private System.Windows.Forms.ToolStripMenuItem updateLicenseToolStripMenuItem;
         private System.Windows.Forms.CheckBox tableNumberCheckBox;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox tableNumberTextBox;
         private System.Windows.Forms.Label tableNumberLabel;
     }
 }
