@@ -243,11 +243,11 @@ namespace CheckViewer
                     this.checkDetailView.Columns[0].ToolTipText = "M - Menu Item, D - Discount, S - Service Charge, T - Tender Payment, R - Reference Information";
 
                     //saving result of dt
-                    StringBuilder str1 = new StringBuilder();
-                    foreach (DataRow row in dt.Rows) str1.AppendLine(string.Join("\t", row.ItemArray));
+                    StringBuilder checkText = new StringBuilder();
+                    foreach (DataRow row in dt.Rows) checkText.AppendLine(string.Join("\t", row.ItemArray));
                     // The relative path puts this file in the current working directory, and it is
                     // overwritten on every row click.
-                    File.WriteAllText(".\\Check.txt", str1.ToString());
+                    File.WriteAllText(".\\Check.txt", checkText.ToString());
                 }
             }
         }
